@@ -1,0 +1,14 @@
+using System.CodeDom.Compiler;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace NorsaTia.CommonControls.UI.ItemsMapping;
+
+public partial class ItemsMappingDgvView
+{
+    public ItemsMappingDgvView()
+    {
+        // Loads the markup layout; dataGridMapping stays null until this runs.
+        this.InitializeComponent();
+    }
+}
