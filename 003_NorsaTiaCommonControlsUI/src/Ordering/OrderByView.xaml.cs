@@ -1,6 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
-using Ac.Mui;
+using Localization = Ac.Mui.Localization;
 
 namespace NorsaTia.CommonControls.UI.Ordering;
 

@@ -1,0 +1,5 @@
+namespace NorsaTia.GeometryAnalyzer.GeometryParsers.BeamParsers.Interfaces;
+
+public interface IParsedElement
+{
+}

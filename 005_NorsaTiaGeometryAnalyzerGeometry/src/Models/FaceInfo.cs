@@ -1,0 +1,5 @@
+namespace NorsaTia.GeometryAnalyzer.Models;
+
+public class FaceInfo
+{
+}

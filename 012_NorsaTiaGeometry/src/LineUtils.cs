@@ -1,0 +1,16 @@
+using Autodesk.Revit.DB;
+
+namespace NorsaTia.Geometry
+{
+    public static class LineUtils
+    {
+        /// <summary>
+        /// Start must match start and end must match end, so a reversed line is another line.
+        /// </summary>
+        public static bool AreLinesEqual(Line line1, Line line2)
+        {
+            return CurveUtils.GetEndPoint(line1, 0).IsAlmostEqualTo(CurveUtils.GetEndPoint(line2, 0))
+                && CurveUtils.GetEndPoint(line1, 1).IsAlmostEqualTo(CurveUtils.GetEndPoint(line2, 1));
+        }
+    }
+}
