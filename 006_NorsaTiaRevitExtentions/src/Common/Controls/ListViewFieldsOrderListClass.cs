@@ -35,12 +35,11 @@ public class ListViewFieldsTranslation
 
 public class ListViewItemSorterForDefaultIndexes : IComparer<ListViewFieldsOrderListClass>
 {
-    public int Compare(ListViewFieldsOrderListClass index1, ListViewFieldsOrderListClass index2)
+    public int Compare(ListViewFieldsOrderListClass field1, ListViewFieldsOrderListClass field2)
     {
         // Only defaultIndex is compared, so entries with equal default positions have no
         // guaranteed relative order under List.Sort, which is unstable. A null entry throws.
-        var return1 = index1.defaultIndex.CompareTo(index2.defaultIndex);
-        return return1;
+        return field1.defaultIndex.CompareTo(field2.defaultIndex);
     }
 
 }
