@@ -1,5 +1,4 @@
 using System.Reflection;
-using System.Text;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 

@@ -17,8 +17,7 @@ namespace NorsaTia.Geometry
             {
                 // Hash comes from both end points' text, start then end, so lines with matching
                 // end points hash alike.
-                string s = CurveUtils.GetEndPoint(obj, 0).ToString() + CurveUtils.GetEndPoint(obj, 1).ToString();
-                return s.GetHashCode();
+                return (CurveUtils.GetEndPoint(obj, 0).ToString() + CurveUtils.GetEndPoint(obj, 1).ToString()).GetHashCode();
             }
             catch
             {

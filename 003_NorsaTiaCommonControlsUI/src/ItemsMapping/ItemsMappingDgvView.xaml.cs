@@ -1,7 +1,3 @@
-using System.CodeDom.Compiler;
-using System.Windows;
-using System.Windows.Controls;
-
 namespace NorsaTia.CommonControls.UI.ItemsMapping;
 
 public partial class ItemsMappingDgvView

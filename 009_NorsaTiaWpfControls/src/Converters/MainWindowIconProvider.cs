@@ -1,5 +1,4 @@
 using System;
-using System.Drawing.Imaging;
 using System.Globalization;
 using System.Windows;
 using System.Windows.Data;
@@ -51,7 +50,6 @@ public class MainWindowIconProvider : MarkupExtension, IValueConverter
         try
         {
             var icon = _default;
-            icon = _default;
 
             if (value is Window window)
             {
